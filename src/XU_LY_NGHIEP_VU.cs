@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace Thi_B2_Client
+{
+
+    public class XU_LY_NGHIEP_VU
+    {
+        private static Xu_ly_luu_tru luutru = new Xu_ly_luu_tru();
+        private XmlElement root = luutru.Doc_goc(@"Data\XML\De_Thi_B2.xml");
+
+        public List<XmlElement> layDSCauHoi(string btnName)
+        {
+            List<XmlElement> Ds_Nut = new List<XmlElement>();
+            // Expects a name with five leading characters before the group number; a shorter or
+            // non-numeric name throws.
+            int button = int.Parse(btnName.Substring(5));
+            string dieu_kien;
+            // Group n covers IDs 10n-9 to 10n, so group 3 gives 21 to 30.
+            dieu_kien = "[@ID >= " + ((button - 1) * 10 + 1) + " and @ID <= " + (button * 10) + "]";
+            Ds_Nut = luutru.Doc_Danh_sach_Nut("CAU_HOI", root, dieu_kien);
+            return Ds_Nut;
+        }
+        public List<XmlElement> layDSDapAn(XmlElement nodeCauHoi)
+        {
+            List<XmlElement> Ds_Nut = new List<XmlElement>();
+            Ds_Nut = luutru.Doc_Danh_sach_Nut("DAP_AN", nodeCauHoi);
+            return Ds_Nut;
+        }
+    }
+}
