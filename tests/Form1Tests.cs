@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Thi_B2_Client.Tests
 {
+    [Collection("Dich_vu")]
     public class Form1Tests
     {
         internal static Form1 Mo_Form()
