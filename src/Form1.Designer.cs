@@ -67,6 +67,7 @@ namespace Thi_B2_Client
             this.btnNgauNhien.TabIndex = 2;
             this.btnNgauNhien.Text = "Đề ngẫu nhiên";
             this.btnNgauNhien.UseVisualStyleBackColor = true;
+            this.btnNgauNhien.Click += new System.EventHandler(this.btnNgauNhien_Click);
             // 
             // lstCauHoi
             // 
@@ -102,6 +103,7 @@ namespace Thi_B2_Client
             this.btnKiemTra.TabIndex = 6;
             this.btnKiemTra.Text = "Kiểm tra";
             this.btnKiemTra.UseVisualStyleBackColor = true;
+            this.btnKiemTra.Click += new System.EventHandler(this.btnKiemTra_Click);
             // 
             // lblKetQua
             // 

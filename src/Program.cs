@@ -13,6 +13,8 @@ namespace Thi_B2_Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono's WCF client posts a blocking call's reply to this context: a call from a click handler would wait for itself.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new Form1());
         }
     }

@@ -10,6 +10,7 @@ namespace Thi_B2_Client.Tests
     {
         internal static Form1 Mo_Form()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Form1 form = new Form1();
             form.Show();
             return form;
@@ -51,6 +52,43 @@ namespace Thi_B2_Client.Tests
                 Dieu_khien<ListBox>(form, "lstCauHoi").SelectedIndex = 1;
                 Assert.Equal(new[] { "Đáp án 1", "Đáp án 2" }, Dieu_khien<CheckedListBox>(form, "clbDapAn").Items.Cast<string>());
                 Assert.Null(Dieu_khien<PictureBox>(form, "picHinh").Image);
+            }
+        }
+
+        private static string Kiem_tra(Form1 form, params int[] chon)
+        {
+            Dieu_khien<Button>(form, "btnDe1").PerformClick();
+            Dieu_khien<ListBox>(form, "lstCauHoi").SelectedIndex = 4;
+            foreach (int i in chon)
+                Dieu_khien<CheckedListBox>(form, "clbDapAn").SetItemChecked(i, true);
+            Dieu_khien<Button>(form, "btnKiemTra").PerformClick();
+            return Dieu_khien<Label>(form, "lblKetQua").Text;
+        }
+
+        [Fact]
+        public void Kiem_tra_dap_an_dung()
+        {
+            using (Form1 form = Mo_Form())
+                Assert.Equal("Đúng", Kiem_tra(form, 1, 2));
+        }
+
+        [Fact]
+        public void Kiem_tra_dap_an_sai_ghi_nhan_so_lan_sai()
+        {
+            Service.Service1Client client = new Service.Service1Client();
+            int sai = (int)Service1Tests.Cau_hoi(client, 5).Attribute("So_lan_sai");
+            using (Form1 form = Mo_Form())
+                Assert.Equal("Sai", Kiem_tra(form, 0));
+            Assert.Equal(sai + 1, (int)Service1Tests.Cau_hoi(client, 5).Attribute("So_lan_sai"));
+        }
+
+        [Fact]
+        public void De_ngau_nhien_liet_ke_10_cau_khac_nhau()
+        {
+            using (Form1 form = Mo_Form())
+            {
+                Dieu_khien<Button>(form, "btnNgauNhien").PerformClick();
+                Assert.Equal(10, Dieu_khien<ListBox>(form, "lstCauHoi").Items.Cast<string>().Distinct().Count());
             }
         }
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using System.Xml;
 using System.Xml.Linq;
 using Thi_B2_Client.Service;
 using Xunit;
@@ -67,10 +66,10 @@ namespace Thi_B2_Client.Tests
         [Fact]
         public void Tich_hop_hinh_va_Form1_hien_hinh()
         {
-            Directory.CreateDirectory(Path.Combine("...", "Resources"));
-            new Bitmap(2, 2).Save(Path.Combine("...", "Resources", "1.png"));
+            string hinh = Path.Combine(Directory.CreateDirectory(Path.Combine("...", "Resources")).FullName, "1.png");
+            new Bitmap(2, 2).Save(hinh);
             client.Tao_Hinh_Nut_De_Thi();
-            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(Path.Combine("...", "Resources", "1.png"))), (string)Cau_hoi(client, 1).Attribute("Hinh"));
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(hinh)), (string)Cau_hoi(client, 1).Attribute("Hinh"));
             Assert.Null(Cau_hoi(client, 2).Attribute("Hinh"));
             using (Form1 form = Form1Tests.Mo_Form())
             {

@@ -92,8 +92,8 @@ namespace Thi_B2_Client.Stubs
 
         public bool Kiem_Tra_Tra_Loi_Dung(XmlElement Nut_Cau_Hoi, List<XmlElement> Dap_An)
         {
-            IEnumerable<string> dung = luutru.Doc_Danh_sach_Nut("DAP_AN", Cau_hoi_goc(Nut_Cau_Hoi), "[@Dung='1']").Select(n => n.GetAttribute("Noi_dung"));
-            return new HashSet<string>(Dap_An.Select(n => n.GetAttribute("Noi_dung"))).SetEquals(dung);
+            return new HashSet<string>(Dap_An.Select(n => n.GetAttribute("Noi_dung"))).SetEquals(
+                luutru.Doc_Danh_sach_Nut("DAP_AN", Cau_hoi_goc(Nut_Cau_Hoi), "[@Dung='1']").Select(n => n.GetAttribute("Noi_dung")));
         }
 
         public void Tao_De_Thi_Ngau_Nhien()
