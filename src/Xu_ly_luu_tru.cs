@@ -37,7 +37,7 @@ namespace Thi_B2_Client
 
         public XmlElement Doc_goc(string Duong_dan_Xml)
         {
-            // Returns null when the file is missing or malformed; callers get no exception.
+            // Logs and rethrows the error when the file is missing or malformed.
             XmlElement goc = null;
             try
             {
@@ -51,6 +51,7 @@ namespace Thi_B2_Client
             catch (Exception e)
             {
                 Console.WriteLine(e);
+                throw;
             }
             return goc;
         }
@@ -67,13 +68,14 @@ namespace Thi_B2_Client
             {
 
                 Console.WriteLine(e);
+                throw;
             }
         }
 
         public void Tich_hop_hinh_nut(XmlElement Nut)
         {
             // Đường dẫn đến thư mục
-            string thu_muc = @"...\Resources";
+            string thu_muc = @"..\Resources";
 
             // Lấy ID
             // Tạo đường dẫn đến tệp hình ảnh từ thư mục và tên tệp

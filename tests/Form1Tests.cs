@@ -101,9 +101,9 @@ namespace Thi_B2_Client.Tests
         }
 
         [Fact]
-        public void Doc_goc_tep_thieu_tra_ve_null()
+        public void Doc_goc_tep_thieu_bao_loi()
         {
-            Assert.Null(new Xu_ly_luu_tru().Doc_goc(@"Data\XML\Khong_co.xml"));
+            Assert.ThrowsAny<Exception>(() => new Xu_ly_luu_tru().Doc_goc(@"Data\XML\Khong_co.xml"));
         }
     }
 }

@@ -66,7 +66,7 @@ namespace Thi_B2_Client.Tests
         [Fact]
         public void Tich_hop_hinh_va_Form1_hien_hinh()
         {
-            string hinh = Path.Combine(Directory.CreateDirectory(Path.Combine("...", "Resources")).FullName, "1.png");
+            string hinh = Path.Combine(Directory.CreateDirectory(Path.Combine("..", "Resources")).FullName, "1.png");
             new Bitmap(2, 2).Save(hinh);
             client.Tao_Hinh_Nut_De_Thi();
             Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(hinh)), (string)Cau_hoi(client, 1).Attribute("Hinh"));
