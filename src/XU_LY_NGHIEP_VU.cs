@@ -11,21 +11,16 @@ namespace Thi_B2_Client
 
         public List<XmlElement> layDSCauHoi(string btnName)
         {
-            List<XmlElement> Ds_Nut = new List<XmlElement>();
             // Expects a name with five leading characters before the group number; a shorter or
             // non-numeric name throws.
             int button = int.Parse(btnName.Substring(5));
-            string dieu_kien;
             // Group n covers IDs 10n-9 to 10n, so group 3 gives 21 to 30.
-            dieu_kien = "[@ID >= " + ((button - 1) * 10 + 1) + " and @ID <= " + (button * 10) + "]";
-            Ds_Nut = luutru.Doc_Danh_sach_Nut("CAU_HOI", root, dieu_kien);
-            return Ds_Nut;
+            string dieu_kien = "[@ID >= " + ((button - 1) * 10 + 1) + " and @ID <= " + (button * 10) + "]";
+            return luutru.Doc_Danh_sach_Nut("CAU_HOI", root, dieu_kien);
         }
         public List<XmlElement> layDSDapAn(XmlElement nodeCauHoi)
         {
-            List<XmlElement> Ds_Nut = new List<XmlElement>();
-            Ds_Nut = luutru.Doc_Danh_sach_Nut("DAP_AN", nodeCauHoi);
-            return Ds_Nut;
+            return luutru.Doc_Danh_sach_Nut("DAP_AN", nodeCauHoi);
         }
     }
 }
