@@ -11,11 +11,11 @@ namespace Thi_B2_Client
 
         public List<XmlElement> layDSCauHoi(string btnName)
         {
-            // Expects a name with five leading characters before the group number; a shorter or
+            // Expects a name with five leading characters before the set number; a shorter or
             // non-numeric name throws.
-            int button = int.Parse(btnName.Substring(5));
-            // Group n covers IDs 10n-9 to 10n, so group 3 gives 21 to 30.
-            string dieu_kien = "[@ID >= " + ((button - 1) * 10 + 1) + " and @ID <= " + (button * 10) + "]";
+            int so_de = int.Parse(btnName.Substring(5));
+            // Set n covers IDs 10n-9 to 10n, so set 3 gives 21 to 30.
+            string dieu_kien = "[@ID >= " + ((so_de - 1) * 10 + 1) + " and @ID <= " + (so_de * 10) + "]";
             return luutru.Doc_Danh_sach_Nut("CAU_HOI", root, dieu_kien);
         }
         public List<XmlElement> layDSDapAn(XmlElement nodeCauHoi)
